@@ -1,6 +1,5 @@
 using Torritix.TechHub.Metadata;
 using Torritix.TechHub.Sdk.Common;
-using Torritix.TechHub.Sdk.Exceptions;
 using Newtonsoft.Json;
 
 namespace Torritix.TechHub.DiagnosticResults

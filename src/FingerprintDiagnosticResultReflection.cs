@@ -30,13 +30,13 @@ public static class FingerprintDiagnosticResultReflection {
         string.Concat(
           "CiFGaW5nZXJwcmludERpYWdub3N0aWNSZXN1bHQucHJvdG8SHkRlbGwuVGVj",
           "aEh1Yi5EaWFnbm9zdGljUmVzdWx0cxoWRGlhZ25vc3RpY1Jlc3VsdC5wcm90",
-          "byKxAQobRmluZ2VycHJpbnREaWFnbm9zdGljUmVzdWx0ElEKDkRpYWdub3N0",
+          "byK5AQobRmluZ2VycHJpbnREaWFnbm9zdGljUmVzdWx0ElEKDkRpYWdub3N0",
           "aWNUeXBlGAEgASgOMjkuRGVsbC5UZWNoSHViLkRpYWdub3N0aWNSZXN1bHRz",
           "LkZpbmdlcnByaW50RGlhZ25vc3RpY1R5cGUSRwoNT3ZlcmFsbFJlc3VsdBgC",
           "IAEoCzIwLkRlbGwuVGVjaEh1Yi5EaWFnbm9zdGljUmVzdWx0cy5EaWFnbm9z",
-          "dGljUmVzdWx0KkoKGUZpbmdlcnByaW50RGlhZ25vc3RpY1R5cGUSGAoURmlu",
-          "Z2VycHJpbnREaWFnbm9zdGljVW5rbm93bhAAEhcKE0ZpbmdlcnByaW50RnVu",
-          "Y3Rpb25hbBABYgZwcm90bzM="));
+          "dGljUmVzdWx0KmoKGUZpbmdlcnByaW50RGlhZ25vc3RpY1R5cGUSJAogRmlu",
+          "Z2VycHJpbnREaWFnbm9zdGljVHlwZVVua25vd24QABInCiNGaW5nZXJwcmlu",
+          "dERpYWdub3N0aWNUeXBlRnVuY3Rpb25hbBABYgZwcm90bzM="));
     // The type lists must follow the order of declarations in the embedded data: one enum, then
     // one message whose property names are DiagnosticType and OverallResult in field order.
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using Torritix.TechHub.Diagnostics.Metadata;
 using Torritix.TechHub.Metadata;
 using Torritix.TechHub.Sdk.Common;
 using Torritix.TechHub.Sdk.Metadata;

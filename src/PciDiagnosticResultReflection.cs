@@ -41,22 +41,6 @@ public static class PciDiagnosticResultReflection {
   #endregion
 
 }
-#region Enums
-/// <summary>
-/// Values are sent on the wire as numbers. Renumbering a member changes how data that was already
-/// stored or sent is read.
-/// </summary>
-public enum PciDiagnosticType {
-  /// <summary>
-  /// Zero is the default and is never serialized.
-  /// </summary>
-  PciTestUnknown = 0,
-  PciDiagnosticTest = 1,
-  PciDiagnosticTestXmlResult = 2,
-}
-
-#endregion
-
 #region Messages
 #endregion
 

@@ -112,10 +112,10 @@ public sealed partial class PcieUsbStatusDiagnosticResult : pb::IMessage<PcieUsb
   /// <summary>Field number for the "DiagnosticType" field.</summary>
   public const int DiagnosticTypeFieldNumber = 1;
   /// <summary>
-  /// StatusDiagnosticTypeUnknown (0) is the default and is never written, so it cannot be told
+  /// Unknown (0) is the default and is never written, so it cannot be told
   /// apart from an unset field.
   /// </summary>
-  private global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType diagnosticType_ = global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.StatusDiagnosticTypeUnknown;
+  private global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType diagnosticType_ = global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -169,7 +169,7 @@ public sealed partial class PcieUsbStatusDiagnosticResult : pb::IMessage<PcieUsb
   public override int GetHashCode() {
     int hash = 1;
     // Default values are skipped so the hash matches Equals for unset and default fields.
-    if (DiagnosticType != global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.StatusDiagnosticTypeUnknown) hash ^= DiagnosticType.GetHashCode();
+    if (DiagnosticType != global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.Unknown) hash ^= DiagnosticType.GetHashCode();
     if (overallResult_ != null) hash ^= OverallResult.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -195,7 +195,7 @@ public sealed partial class PcieUsbStatusDiagnosticResult : pb::IMessage<PcieUsb
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (DiagnosticType != global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.StatusDiagnosticTypeUnknown) {
+    if (DiagnosticType != global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.Unknown) {
       // Tag 8 is field 1 with varint wire type: (1 << 3) | 0.
       output.WriteRawTag(8);
       output.WriteEnum((int) DiagnosticType);
@@ -215,7 +215,7 @@ public sealed partial class PcieUsbStatusDiagnosticResult : pb::IMessage<PcieUsb
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public int CalculateSize() {
     int size = 0;
-    if (DiagnosticType != global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.StatusDiagnosticTypeUnknown) {
+    if (DiagnosticType != global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.Unknown) {
       // The 1 counts the single-byte tag. This must stay in step with InternalWriteTo.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DiagnosticType);
     }
@@ -236,7 +236,7 @@ public sealed partial class PcieUsbStatusDiagnosticResult : pb::IMessage<PcieUsb
       return;
     }
     // An unset type in the source leaves the current type unchanged.
-    if (other.DiagnosticType != global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.StatusDiagnosticTypeUnknown) {
+    if (other.DiagnosticType != global::Torritix.TechHub.DiagnosticResults.StatusDiagnosticType.Unknown) {
       DiagnosticType = other.DiagnosticType;
     }
     if (other.overallResult_ != null) {

@@ -42,22 +42,6 @@ public static class PcieUsbStatusDiagnosticResultReflection {
   #endregion
 
 }
-#region Enums
-/// <summary>
-/// Values are sent on the wire as numbers. Renumbering a member changes how data that was already
-/// stored or sent is read, including the script arguments above.
-/// </summary>
-public enum StatusDiagnosticType {
-  /// <summary>
-  /// Zero is the default and is never serialized.
-  /// </summary>
-  StatusDiagnosticTypeUnknown = 0,
-  PcieStatusTest = 1,
-  UsbStatusTest = 2,
-}
-
-#endregion
-
 #region Messages
 #endregion
 

@@ -9,6 +9,55 @@ namespace Torritix.TechHub.DiagnosticResults {
 
   #region Enums
   /// <summary>
+  /// Defines the AFX LED test Type
+  /// </summary>
+  public enum AFXLEDDiagnosticType {
+    [pbr::OriginalName("AfxLedDiagnosticUnknown")] AfxLedDiagnosticUnknown = 0,
+    [pbr::OriginalName("AfxLedDiagnosticFunctional")] AfxLedDiagnosticFunctional = 1,
+  }
+
+  /// <summary>
+  /// Defines the active pen test Type
+  /// </summary>
+  public enum ActivePenDiagnosticType {
+    [pbr::OriginalName("ActivePenDiagnosticUnknown")] ActivePenDiagnosticUnknown = 0,
+    [pbr::OriginalName("ActivePenDiagnosticFunctional")] ActivePenDiagnosticFunctional = 1,
+  }
+
+  /// <summary>
+  /// Defines the audio test Type
+  /// </summary>
+  public enum AudioDiagnosticType {
+    [pbr::OriginalName("AudioDiagnosticUnknown")] AudioDiagnosticUnknown = 0,
+    [pbr::OriginalName("AudioDiagnosticInput")] AudioDiagnosticInput = 1,
+  }
+
+  /// <summary>
+  /// Defines the battery test Type
+  /// </summary>
+  public enum BatteryDiagnosticType {
+    [pbr::OriginalName("BatteryDiagnosticTypeUnknown")] Unknown = 0,
+    [pbr::OriginalName("BatteryDiagnosticTypeFunctional")] Functional = 1,
+  }
+
+  /// <summary>
+  /// Defines the camera test Type
+  /// </summary>
+  public enum CameraDiagnosticType {
+    [pbr::OriginalName("CameraDiagnosticTypeUnknown")] Unknown = 0,
+    [pbr::OriginalName("CameraDiagnosticTypeFunctional")] Functional = 1,
+  }
+
+  /// <summary>
+  /// Defines the cpu test Type
+  /// </summary>
+  public enum CpuDiagnosticType {
+    [pbr::OriginalName("CpuDiagnosticTypeUnknown")] Unknown = 0,
+    [pbr::OriginalName("CpuDiagnosticTypeFunctional")] Functional = 1,
+    [pbr::OriginalName("CpuDiagnosticTypeStress")] Stress = 2,
+  }
+
+  /// <summary>
   /// Defines the cuda test Type
   /// </summary>
   public enum CudaDiagnosticType {

@@ -1,0 +1,49 @@
+using Google.Protobuf;
+using Xunit;
+
+namespace Torritix.TechHub.DiagnosticResults.Tests;
+
+public class ResultMessageTests
+{
+    private static DiagnosticResult Failed() => new() { Result = ResultType.Fail };
+
+    /// <summary>
+    /// One result of each kind, with a test type other than the default and a failing outcome.
+    /// </summary>
+    public static readonly Dictionary<string, Func<IMessage>> Kinds = new()
+    {
+        ["Battery"] = () => new BatteryDiagnosticResult { DiagnosticType = BatteryDiagnosticType.Functional, OverallResult = Failed() },
+        ["Camera"] = () => new CameraDiagnosticResult { DiagnosticType = CameraDiagnosticType.Functional, OverallResult = Failed() },
+        ["Display"] = () => new DisplayDiagnosticResult { DiagnosticType = DisplayDiagnosticType.DisplayDiagnosticFunctional, OverallResult = Failed() },
+        ["Fingerprint"] = () => new FingerprintDiagnosticResult { DiagnosticType = FingerprintDiagnosticType.Functional, OverallResult = Failed() },
+        ["GPS"] = () => new GpsDiagnosticResult { DiagnosticType = GpsDiagnosticType.GpsDiagnosticFunctional, OverallResult = Failed() },
+        ["LidSensor"] = () => new LidSensorDiagnosticResult { DiagnosticType = LidSensorDiagnosticType.LidSensorDiagnosticFunctional, OverallResult = Failed() },
+        ["NFC"] = () => new NFCDiagnosticResult { DiagnosticType = NFCDiagnosticType.NfcDiagnosticFunctional, OverallResult = Failed() },
+        ["PCI"] = () => new PciDiagnosticResult { DiagnosticType = PciDiagnosticType.PciDiagnosticTestXmlResult, OverallResult = Failed() },
+        ["PcieUsbStatus"] = () => new PcieUsbStatusDiagnosticResult { DiagnosticType = StatusDiagnosticType.UsbStatusTest, OverallResult = Failed() },
+        ["Storage"] = () => new StorageDiagnosticResult { DiagnosticType = StorageDiagnosticType.Ufs, OverallResult = Failed() },
+        ["SystemInfo"] = () => new SystemInfoDiagnosticResult { DiagnosticType = SystemInfoDiagnosticType.SystemInfoDiagnosticFunctional, OverallResult = Failed() },
+        ["TobiiEyeTracker"] = () => new TobiiEyeTrackerDiagnosticResult { DiagnosticType = TobiiEyeTrackerDiagnosticType.TobiiEyeTrackerFunctional, OverallResult = Failed() },
+        ["TPM"] = () => new TpmDiagnosticResult { DiagnosticType = TpmDiagnosticType.FullTest, OverallResult = Failed() },
+        ["USB"] = () => new UsbDiagnosticResult { DiagnosticType = UsbDiagnosticType.Functional, OverallResult = Failed() },
+        ["VideoAdapter"] = () => new VideoAdapterDiagnosticResult { DiagnosticType = VideoAdapterDiagnosticType.VideoAdapterDiagnosticStress, OverallResult = Failed() },
+        ["VideoPort"] = () => new VideoPortDiagnosticResult { DiagnosticType = VideoPortDiagnosticType.Functional, OverallResult = Failed() },
+    };
+
+    public static TheoryData<string> KindNames => new(Kinds.Keys);
+
+    [Theory]
+    [MemberData(nameof(KindNames))]
+    public void ResultSurvivesBytesAndJson(string kind)
+    {
+        IMessage result = Kinds[kind]();
+
+        IMessage fromBytes = result.Descriptor.Parser.ParseFrom(result.ToByteArray());
+        string json = JsonFormatter.Default.Format(result);
+        IMessage fromJson = JsonParser.Default.Parse(json, result.Descriptor);
+
+        Assert.Equal(result, fromBytes);
+        Assert.Equal(result, fromJson);
+        Assert.Contains("\"ResultTypeFail\"", json);
+    }
+}
