@@ -46,4 +46,34 @@ public class ResultMessageTests
         Assert.Equal(result, fromJson);
         Assert.Contains("\"ResultTypeFail\"", json);
     }
+
+    [Theory]
+    [MemberData(nameof(KindNames))]
+    public void MergeKeepsNestedResultAndCloneIsIndependent(string kind)
+    {
+        dynamic target = Kinds[kind]();
+        DiagnosticResult nested = target.OverallResult;
+        dynamic incoming = Kinds[kind]();
+        incoming.OverallResult = new DiagnosticResult();
+
+        target.MergeFrom(incoming);
+        dynamic clone = target.Clone();
+        clone.OverallResult.Result = ResultType.Cancel;
+
+        Assert.Same(nested, target.OverallResult);
+        Assert.Equal(ResultType.Fail, nested.Result);
+        Assert.Equal(ResultType.Cancel, clone.OverallResult.Result);
+    }
+
+    [Fact]
+    public void BatteryKeepsWrappedFalseAndEmptyString()
+    {
+        var battery = new BatteryDiagnosticResult { PercentChargeGTZeroRun = false, GoodChargeRateResultString = "" };
+
+        var parsed = BatteryDiagnosticResult.Parser.ParseFrom(battery.ToByteArray());
+
+        Assert.False(parsed.PercentChargeGTZeroRun);
+        Assert.Equal("", parsed.GoodChargeRateResultString);
+        Assert.Null(parsed.GoodPercentHealth);
+    }
 }
