@@ -18,5 +18,6 @@ namespace Torritix.TechHub.Sdk.Metadata
         Storage,
         SystemInfo,
         TobiiEyeTracker,
+        FingerprintReader,
     }
 }

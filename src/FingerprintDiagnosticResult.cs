@@ -34,7 +34,7 @@ public sealed class FingerprintDiagnosticResult : IMessage<FingerprintDiagnostic
                 "{311d35c7-387e-494f-bf0c-f0ba97ad9480}",
                 "FingerprintDiagnosticResult",
                 "1.0.0.0",
-                CommodityType.Diagnostic,
+                CommodityType.FingerprintReader,
                 "FingerprintDiagnosticResult.proto",
                 typeof( FingerprintDiagnosticArguments ),
                 new List<ScriptData> {

@@ -42,6 +42,12 @@ public class MetadataTests
     }
 
     [Fact]
+    public void FingerprintTestBelongsToTheFingerprintReader()
+    {
+        Assert.Equal(CommodityType.FingerprintReader, MetadataOf(typeof(FingerprintDiagnosticResult)).Commodity);
+    }
+
+    [Fact]
     public void MetadataIdsAreDistinct()
     {
         var ids = ResultTypes.Select(type => MetadataOf(type).Id).ToList();
