@@ -104,7 +104,7 @@ namespace Torritix.TechHub.DiagnosticResults
         public CameraDiagnosticResult(CameraDiagnosticResult other) : this()
         {
             DiagnosticType = other.DiagnosticType;
-            OverallResult = ((other.overallResult_ != null) ? other.OverallResult.Clone() : null);
+            OverallResult = other.overallResult_ != null ? other.OverallResult.Clone() : null;
             _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -144,21 +144,21 @@ namespace Torritix.TechHub.DiagnosticResults
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             // The Unknown value 0 is not hashed, matching proto3's omission of defaults.
             if (DiagnosticType != 0)
             {
-                num ^= DiagnosticType.GetHashCode();
+                hash ^= DiagnosticType.GetHashCode();
             }
             if (overallResult_ != null)
             {
-                num ^= OverallResult.GetHashCode();
+                hash ^= OverallResult.GetHashCode();
             }
             if (_unknownFields != null)
             {
-                num ^= _unknownFields.GetHashCode();
+                hash ^= _unknownFields.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         public override string ToString()
@@ -198,20 +198,20 @@ namespace Torritix.TechHub.DiagnosticResults
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (DiagnosticType != 0)
             {
-                num += 1 + CodedOutputStream.ComputeEnumSize((int)DiagnosticType);
+                size += 1 + CodedOutputStream.ComputeEnumSize((int)DiagnosticType);
             }
             if (overallResult_ != null)
             {
-                num += 1 + CodedOutputStream.ComputeMessageSize(OverallResult);
+                size += 1 + CodedOutputStream.ComputeMessageSize(OverallResult);
             }
             if (_unknownFields != null)
             {
-                num += _unknownFields.CalculateSize();
+                size += _unknownFields.CalculateSize();
             }
-            return num;
+            return size;
         }
 
         /// <summary>
@@ -247,18 +247,18 @@ namespace Torritix.TechHub.DiagnosticResults
         /// </summary>
         void IBufferMessage.InternalMergeFrom(ref ParseContext input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     default:
                         _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                         break;
-                    case 8u:
+                    case 8:
                         DiagnosticType = (CameraDiagnosticType)input.ReadEnum();
                         break;
-                    case 18u:
+                    case 18:
                         // A repeated field 2 merges into the same nested result instead of
                         // replacing it.
                         if (overallResult_ == null)

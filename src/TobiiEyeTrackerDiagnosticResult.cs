@@ -111,7 +111,7 @@ namespace Torritix.TechHub.DiagnosticResults
         public TobiiEyeTrackerDiagnosticResult(TobiiEyeTrackerDiagnosticResult other) : this()
         {
             DiagnosticType = other.DiagnosticType;
-            OverallResult = ((other.overallResult_ != null) ? other.OverallResult.Clone() : null);
+            OverallResult = other.overallResult_ != null ? other.OverallResult.Clone() : null;
             _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -152,22 +152,22 @@ namespace Torritix.TechHub.DiagnosticResults
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             // Zero (the Unknown enum value) is left out of the hash, matching proto3, which never
             // writes default values.
             if (DiagnosticType != 0)
             {
-                num ^= DiagnosticType.GetHashCode();
+                hash ^= DiagnosticType.GetHashCode();
             }
             if (overallResult_ != null)
             {
-                num ^= OverallResult.GetHashCode();
+                hash ^= OverallResult.GetHashCode();
             }
             if (_unknownFields != null)
             {
-                num ^= _unknownFields.GetHashCode();
+                hash ^= _unknownFields.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         public override string ToString()
@@ -210,20 +210,20 @@ namespace Torritix.TechHub.DiagnosticResults
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (DiagnosticType != 0)
             {
-                num += 1 + CodedOutputStream.ComputeEnumSize((int)DiagnosticType);
+                size += 1 + CodedOutputStream.ComputeEnumSize((int)DiagnosticType);
             }
             if (overallResult_ != null)
             {
-                num += 1 + CodedOutputStream.ComputeMessageSize(OverallResult);
+                size += 1 + CodedOutputStream.ComputeMessageSize(OverallResult);
             }
             if (_unknownFields != null)
             {
-                num += _unknownFields.CalculateSize();
+                size += _unknownFields.CalculateSize();
             }
-            return num;
+            return size;
         }
 
         /// <summary>
@@ -261,20 +261,20 @@ namespace Torritix.TechHub.DiagnosticResults
         /// </summary>
         void IBufferMessage.InternalMergeFrom(ref ParseContext input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     default:
                         _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                         break;
-                    case 8u:
+                    case 8:
                         // An enum number not in TobiiEyeTrackerDiagnosticType is still stored as
                         // the cast value, not rejected.
                         DiagnosticType = (TobiiEyeTrackerDiagnosticType)input.ReadEnum();
                         break;
-                    case 18u:
+                    case 18:
                         // A repeated field-2 entry merges into the existing result, following
                         // protobuf's rule for embedded messages.
                         if (overallResult_ == null)
