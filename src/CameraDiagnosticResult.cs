@@ -85,12 +85,13 @@ namespace Torritix.TechHub.DiagnosticResults
         {
             // Registers the single functional camera script with one default iteration and the
             // value 1500. The id string identifies this result type in the catalogue.
-            var metadata = new DiagnosticDatatypeMetadata<CameraDiagnosticType>("{0f44d9b1-8ca5-485d-9c55-7dab6c91f736}", "CameraDiagnosticResult", "1.0.0.0", CommodityType.Camera, "CameraDiagnosticResult.proto", typeof(CameraDiagnosticArguments), new List<ScriptData>
+            _metadata = new DiagnosticDatatypeMetadata<CameraDiagnosticType>("{0f44d9b1-8ca5-485d-9c55-7dab6c91f736}", "CameraDiagnosticResult", "1.0.0.0", CommodityType.Camera, "CameraDiagnosticResult.proto", typeof(CameraDiagnosticArguments), new List<ScriptData>
             {
                 new ScriptData("idiag.camera.functional.script", "Camera - functional", new CameraDiagnosticArguments(CameraDiagnosticType.Functional), 1500)
-            });
-            metadata.Description = "Test of the Camera devices";
-            _metadata = metadata;
+            })
+            {
+                Description = "Test of the Camera devices"
+            };
         }
 
         public CameraDiagnosticResult()

@@ -25,7 +25,7 @@ namespace Torritix.TechHub.DiagnosticResults {
         /// 1500.
         /// </summary>
         static StorageDiagnosticResult() {
-          var metadata = new global::Torritix.TechHub.Metadata.DiagnosticDatatypeMetadata<global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticType>(
+          _metadata = new global::Torritix.TechHub.Metadata.DiagnosticDatatypeMetadata<global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticType>(
               "{0520060e-e254-407f-8db0-726ecae3fdd2}",
               "StorageDiagnosticResult",
               "1.0.0.0",
@@ -37,10 +37,10 @@ namespace Torritix.TechHub.DiagnosticResults {
                 new global::Torritix.TechHub.Metadata.ScriptData("idiag.storage.shortdst.script", "Storage - Short DST", new global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticArguments(global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticType.ShortDst, null), 1500),
                 new global::Torritix.TechHub.Metadata.ScriptData("idiag.storage.longdst.script", "Storage - Long DST", new global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticArguments(global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticType.LongDst, null), 1500),
                 new global::Torritix.TechHub.Metadata.ScriptData("idiag.storage.ufs.script", "Storage - UFS Test", new global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticArguments(global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticType.Ufs, null), 1500),
-              });
-          // Description is set after construction and before the object is published to _metadata.
-          metadata.Description = "Test of Storage devices";
-          _metadata = metadata;
+              })
+          {
+              Description = "Test of Storage devices"
+          };
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

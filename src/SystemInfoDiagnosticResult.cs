@@ -53,7 +53,7 @@ namespace Torritix.TechHub.DiagnosticResults {
         private static readonly global::Torritix.TechHub.Metadata.DiagnosticDatatypeMetadata<global::Torritix.TechHub.DiagnosticResults.SystemInfoDiagnosticType> _metadata;
 
         static SystemInfoDiagnosticResult() {
-          var metadata = new global::Torritix.TechHub.Metadata.DiagnosticDatatypeMetadata<global::Torritix.TechHub.DiagnosticResults.SystemInfoDiagnosticType>(
+          _metadata = new global::Torritix.TechHub.Metadata.DiagnosticDatatypeMetadata<global::Torritix.TechHub.DiagnosticResults.SystemInfoDiagnosticType>(
               "{97801654-f8d4-4cb0-b065-3a77c8b5a847}",
               "SystemInfoDiagnosticResult",
               "1.0.0.0",
@@ -62,9 +62,10 @@ namespace Torritix.TechHub.DiagnosticResults {
               typeof(global::Torritix.TechHub.DiagnosticResults.SystemInfoDiagnosticArguments),
               new scg::List<global::Torritix.TechHub.Metadata.ScriptData> {
                 new global::Torritix.TechHub.Metadata.ScriptData("idiag.systeminfo.functional.script", "SystemInfo - functional", new global::Torritix.TechHub.DiagnosticResults.SystemInfoDiagnosticArguments(global::Torritix.TechHub.DiagnosticResults.SystemInfoDiagnosticType.SystemInfoDiagnosticFunctional), 1500),
-              });
-          metadata.Description = "System metadata for collecting system information.";
-          _metadata = metadata;
+              })
+          {
+              Description = "System metadata for collecting system information."
+          };
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

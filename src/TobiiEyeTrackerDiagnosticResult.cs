@@ -92,12 +92,13 @@ namespace Torritix.TechHub.DiagnosticResults
             // Registers one catalogue script, the functional eye-tracker test, with a single
             // default iteration and the value 1500. Changing the id string would change the
             // identity of this result type in the catalogue.
-            var metadata = new DiagnosticDatatypeMetadata<TobiiEyeTrackerDiagnosticType>("{F8BFDED9-7F5C-4E36-9C99-AAD5DE55FB6C}", "TobiiEyeTrackerDiagnosticResult", "1.0.0.0", CommodityType.TobiiEyeTracker, "TobiiEyeTrackerDiagnosticResult.proto", typeof(TobiiEyeTrackerDiagnosticArguments), new List<ScriptData>
+            _metadata = new DiagnosticDatatypeMetadata<TobiiEyeTrackerDiagnosticType>("{F8BFDED9-7F5C-4E36-9C99-AAD5DE55FB6C}", "TobiiEyeTrackerDiagnosticResult", "1.0.0.0", CommodityType.TobiiEyeTracker, "TobiiEyeTrackerDiagnosticResult.proto", typeof(TobiiEyeTrackerDiagnosticArguments), new List<ScriptData>
             {
                 new ScriptData("idiag.tobiieyetracker.functional.script", "Tobii Eye Tracker - functional", new TobiiEyeTrackerDiagnosticArguments(TobiiEyeTrackerDiagnosticType.TobiiEyeTrackerFunctional), 1500)
-            });
-            metadata.Description = "Test of TobiiEyeTracker";
-            _metadata = metadata;
+            })
+            {
+                Description = "Test of TobiiEyeTracker"
+            };
         }
 
         public TobiiEyeTrackerDiagnosticResult()
