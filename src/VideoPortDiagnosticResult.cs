@@ -58,7 +58,7 @@ namespace Torritix.TechHub.DiagnosticResults
         CommodityType.CommodityTypeVideoPort,
         "VideoPortDiagnosticResult.proto",
         typeof(VideoPortDiagnosticArguments),
-        new List<ScriptData> { new ScriptData("idiag.videoport.functional.script", "Video Port - functional", new VideoPortDiagnosticArguments(VideoPortDiagnosticType.Functional, (List<SubTestInfo>)null), 1500) })
+        new List<ScriptData> { new ScriptData("idiag.videoport.functional.script", "Video Port - functional", new VideoPortDiagnosticArguments(VideoPortDiagnosticType.Functional, null), 1500) })
         {
             Description = "Test of VideoPort devices"
         };
