@@ -208,7 +208,7 @@ namespace Torritix.TechHub.DiagnosticResults
                 // name is pasted straight into the command line.
                 ImcExpectedMemorySizeUnits = EnumValidator.Validate<ImcMemorySizeUnits>(imcExpectedMemorySizeUnits.Value);
 
-                // Comparisons with a null int? are false, so a missing tolerance fails this test
+                // Comparisons with a null double? are false, so a missing tolerance fails this test
                 // and throws. Once a memory size is given, a tolerance is required too.
                 if (0 <= imcMemorySizeTolerance && imcMemorySizeTolerance <= 1) // Clever Not nullable trick
                 {
@@ -261,7 +261,7 @@ namespace Torritix.TechHub.DiagnosticResults
 
         /// <summary>
         /// "-skipstress " is always present. The size and unit are joined with no space between
-        /// them: 16 with a unit named GB gives "-expsize 16GB ". The numbers use the current
+        /// them: 16 with the unit Gb gives "-expsize 16Gb ". The numbers use the current
         /// culture's formatting.
         /// </summary>
         public string ImcArgs =>

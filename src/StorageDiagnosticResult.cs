@@ -21,8 +21,8 @@ namespace Torritix.TechHub.DiagnosticResults {
 
         /// <summary>
         /// The metadata is built once per process and shared by every instance through Metadata. It
-        /// lists the scripts this result type can run, each with its arguments and a timeout of
-        /// 1500.
+        /// lists the scripts this result type can run, each with its arguments and an expected run
+        /// time of 1500 milliseconds.
         /// </summary>
         static StorageDiagnosticResult() {
           _metadata = new global::Torritix.TechHub.Metadata.DiagnosticDatatypeMetadata<global::Torritix.TechHub.DiagnosticResults.StorageDiagnosticType>(
